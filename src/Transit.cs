@@ -26,12 +26,11 @@ public class Transit : MonoBehaviour
 			string lastLoadedLevel_str = PlayerPrefs.GetString("Transit_str");
 			PlayerPrefs.SetString("Transit_str", string.Empty);
 			PlayerPrefs.SetInt("Transit", -1);
-			// Without an instance nothing loads, though both keys are already cleared.
 			if(LoadingScreen.Instance != null){
 				Debug.Log("got here 3");
 				LoadingScreen.Instance.isLoadingMission = true;
-				LoadingScreen.operationStatus = Application.LoadLevelAsync(lastLoadedLevel_str);
 			}
+			LoadingScreen.operationStatus = Application.LoadLevelAsync(lastLoadedLevel_str);
 			
 
 		}else{

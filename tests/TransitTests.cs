@@ -22,7 +22,7 @@ public class TransitTests
 	}
 
 	[Fact]
-	public void NameLoadsOnlyThroughLoadingScreen()
+	public void NameLoadsWithOrWithoutLoadingScreen()
 	{
 		var screen = new LoadingScreen();
 		screen.SendMessage("Awake");
@@ -32,7 +32,7 @@ public class TransitTests
 		Assert.True(screen.isLoadingMission);
 		LoadingScreen.Instance = null;
 		Start(-1, "mission_3");
-		Assert.Equal("mission_2", Application.requestedLevel);
+		Assert.Equal("mission_3", Application.requestedLevel);
 		Assert.Equal("", PlayerPrefs.GetString("Transit_str"));
 	}
 }
